@@ -1,11 +1,13 @@
 using DORDARIO.DzIMAGE.DzImageViewer.ExternalServices;
 using DORDARIO.DzIMAGE.DzImageViewer.I18n;
+using DORDARIO.DzIMAGE.DzImageViewer.libDermoFunctions;
 using DORDARIO.DzIMAGE.DzImageViewer.Models;
 using DORDARIO.DzIMAGE.DzImageViewer.UserSettings;
 using Microsoft.Win32;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -25,6 +27,76 @@ namespace DORDARIO.DzIMAGE.DzImageViewer
     /// </summary>
     public partial class MainWindow : Window
     {
+        /// <summary>患者情報CSVフォルダの監視</summary>
+        private PatientInfoFolderRegistClass _pifrc;
+
+        public MainWindow()
+        {
+            InitializeComponent();
+        }
+
+        private void Window_Loaded(object sender, RoutedEventArgs e)
+        {
+            ListBoxPictures.ItemsSource = new SimpleDBAccess.SimpleDBReader()
+            {
+                tablename = "tbl_pictures_information",
+                fields = { "id", "col_file_physical_name" },
+                where = { format = "col_delete_flag = 0" },
+            }.DoRead().DefaultView;
+            InitializePatientInfoFolderRegist();
+            NotifyPatientInfoFolderRegistByCommandLineArgs(Environment.GetCommandLineArgs());
+        }
+
+        private void Window_Closed(object sender, EventArgs e)
+        {
+            DeinitializePatientInfoFolderRegist();
+        }
+
+        private void MenuItem_Omnidoc_Click(object sender, RoutedEventArgs e)
+        {
+            InvokeOmnidoc(TextBoxPatientCode.Text);
+        }
+
+        private void MenuItem_PicturePrint_Click(object sender, RoutedEventArgs e)
+        {
+            DoPicturePrint(ListBoxPictures.SelectedItems.Cast<DataRowView>().Select(row => Convert.ToInt32(row["id"])).ToList());
+        }
+
+        private void MenuItem_ImageConvert_Click(object sender, RoutedEventArgs e)
+        {
+            if (!(ListBoxPictures.SelectedItem is DataRowView row)) return;
+            // 保存ダイアログの種類の順が DermoImageConvertMode の順
+            var dialog = new SaveFileDialog() { Filter = TextResources.s001_c99_no2001 };
+            if (dialog.ShowDialog(this) != true) return;
+            var converter = new ImageConvertWindow() { SourceFile = Path.Combine(AppSettings.Default.ImageFileDir, row["col_file_physical_name"].ToString()) };
+            var bytes = converter.DoConvert((DermoImageConvertMode)(dialog.FilterIndex - 1));
+            if (bytes != null) File.WriteAllBytes(dialog.FileName, bytes);
+        }
+
+        /// <summary>
+        /// 患者情報CSVの一括登録（sender が監視設定のときはそのフォルダの CSV を登録して削除し、
+        /// それ以外はファイルを選ばせる）
+        /// </summary>
+        private void MenuItem_PatientInfoBulkRegist_Click(object sender, RoutedEventArgs e)
+        {
+            var config = sender as PatientInfoFolderRegistConfig;
+            string[] files;
+            if (config != null)
+            {
+                files = Directory.GetFiles(config.FolderPath, "*.csv");
+            }
+            else
+            {
+                var dialog = new OpenFileDialog() { Filter = TextResources.s001_c99_no1001, Multiselect = true };
+                if (dialog.ShowDialog(this) != true) return;
+                files = dialog.FileNames;
+            }
+            int count = PatientInfoBulkRegist.Regist(files);
+            // 監視フォルダの CSV は残すと次の確認でまた見つかる
+            if (config != null) foreach (var file in files) File.Delete(file);
+            MessageBox.Show(this, string.Format(TextResources.s001_c99_no1002, count), Title);
+        }
+
         private void InvokeOmnidoc(string code)
         {
             var accessor = new Models.LinqDBAccess()
