@@ -117,10 +117,8 @@ namespace DORDARIO.DzIMAGE.DzImageViewer
             // rather than sent in the request.
             string url = ExternalServicesSettings.IsDebug ? "https://playground.omnidoc.fr/interop/drafts/new#" : "https://app.omnidoc.fr/interop/drafts/new#";
             var query = new List<string>();
-            if (!string.IsNullOrEmpty(info.FirstName)) query.Add("patient_birth_name=" + Uri.EscapeDataString(info.FirstName));
-            // Keys and values are paired as written here (FirstName under patient_birth_name,
-            // FamilyName under patient_first_name).
-            if (!string.IsNullOrEmpty(info.FamilyName)) query.Add("patient_first_name=" + Uri.EscapeDataString(info.FamilyName));
+            if (!string.IsNullOrEmpty(info.FamilyName)) query.Add("patient_birth_name=" + Uri.EscapeDataString(info.FamilyName));
+            if (!string.IsNullOrEmpty(info.FirstName)) query.Add("patient_first_name=" + Uri.EscapeDataString(info.FirstName));
             // GenderFlag 0 maps to M and 1 to F; any other value omits patient_gender.
             if (info.GenderFlag == 0) query.Add("patient_gender=M");
             if (info.GenderFlag == 1) query.Add("patient_gender=F");
