@@ -83,7 +83,8 @@ namespace DORDARIO.DzIMAGE.DzImageViewer
             string[] files;
             if (config != null)
             {
-                files = Directory.GetFiles(config.FolderPath, "*.csv");
+                // 監視と同じく、フォルダがないときは CSV なし
+                files = Directory.Exists(config.FolderPath) ? Directory.GetFiles(config.FolderPath, "*.csv") : new string[0];
             }
             else
             {
